@@ -37,14 +37,32 @@ after(async () => {
   if (site) process.kill(-site.pid);
 });
 
-// Opens a page of the site; every other address is aborted, so nothing leaves the machine.
+// Opens a page of the site; Disqus's embed address is answered by the stand-in in stubs/, every
+// other outside address is aborted, so nothing leaves the machine.
 async function open(route) {
   const page = await browser.newPage();
-  await page.route('**/*', (r) => (r.request().url().startsWith(base) ? r.continue() : r.abort()));
+  page.errors = [];
+  page.on('console', (m) => m.type() === 'error' && page.errors.push(m.text()));
+  await page.route('**/*', (r) => {
+    const url = r.request().url();
+    if (url.startsWith(base)) return r.continue();
+    if (url === 'https://renriria.disqus.com/embed.js') return r.fulfill({ path: path.join(root, 'stubs/disqus/embed.js') });
+    return r.abort();
+  });
   await page.goto(base + route);
   await page.waitForSelector('h1');
   return page;
 }
+
+test('/blogpost001 shows its title, its steps and the comment thread for blogpost001', async () => {
+  const page = await open('blogpost001');
+  assert.strictEqual(await page.textContent('h1'), 'Deploy a Blazor WebAssembly App to GitHub Pages');
+  assert.match(await page.textContent('body'), /dotnet new blazorwasm --output your-username --pwa/);
+  await page.waitForSelector('#disqus_thread h3');
+  assert.strictEqual(await page.textContent('#disqus_thread h3'), 'Comments: blogpost001');
+  assert.strictEqual(await page.getAttribute('#disqus_thread a', 'href'), base + 'blogpost001');
+  assert.deepStrictEqual(page.errors, []);
+});
 
 test('/blogpost002 shows its title and the gitpush.bat script', async () => {
   const page = await open('blogpost002');
