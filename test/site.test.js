@@ -75,6 +75,7 @@ test('/blogpost002 shows its title and the gitpush.bat script', async () => {
 test('/blogpost003 shows a map at zoom 13 with the marker and its open popup', async () => {
   const page = await open('blogpost003');
   assert.strictEqual(await page.textContent('h1'), 'Show a Leaflet Map in a Blazor Component');
+  assert.match(await page.textContent('pre code >> nth=1'), /'Map data © <a href="https:\/\/www\.openstreetmap\.org\/">OpenStreetMap<\/a> contributors, <a href="https:\/\/creativecommons\.org\/licenses\/by-sa\/2\.0\/">CC-BY-SA<\/a>'/);
   const popup = await page.waitForSelector('.leaflet-popup-content');
   assert.strictEqual(await popup.innerHTML(), '<b>Microsoft Corporation</b><br>1 Microsoft Way, Redmond, WA 98052, USA');
   const map = await page.$eval('.leaflet-container', (elem) => {
